@@ -1,0 +1,162 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.IO;
+using System.Windows.Controls.Primitives;
+using System.CodeDom.Compiler;
+using System.Windows.Media.Animation;
+namespace Getränkedienst.BST_lehrer
+{
+    /// <summary>
+    /// Interaction logic for frauglazel.xaml
+    /// </summary>
+    public partial class frauglazel : Window
+    {
+        /// <summary>
+        /// Counts start at zero and only ever go up by one per click; the window offers no way to
+        /// lower a count except closing it.
+        /// </summary>
+        public int anzal_apfelsaft = 0;
+        public int anzal_medium = 0;
+        public int anzal_clasig = 0;
+        public int anzal_still = 0;
+        public int anzal_sonstiges = 0;
+        /// <summary>
+        /// The four fixed counters are written into their labels on start so they show 0 instead of
+        /// staying blank; the free-item label is left blank until a name is typed.
+        /// </summary>
+        public frauglazel()
+        {
+            InitializeComponent();
+            Apfelsaft_anzal.Content = anzal_apfelsaft.ToString();
+            Medium_anzal.Content = anzal_medium.ToString();
+            Classic_anzal.Content = anzal_clasig.ToString();
+            Still_anzal.Content = anzal_still.ToString();
+        }
+
+        private void Apfelsaft_anzal_plus1_Click(object sender, RoutedEventArgs e)
+        {
+            anzal_apfelsaft = anzal_apfelsaft + 1;
+            Apfelsaft_anzal.Content = anzal_apfelsaft.ToString();
+
+        }
+
+        private void Medium_anzal_plus1_Click(object sender, RoutedEventArgs e)
+        {
+            anzal_medium = anzal_medium + 1;
+            Medium_anzal.Content = anzal_medium.ToString();
+        }
+
+        private void Classic_anzal_plus1_Click(object sender, RoutedEventArgs e)
+        {
+            anzal_clasig = anzal_clasig + 1;
+            Classic_anzal.Content = anzal_clasig.ToString();
+        }
+
+
+
+        private void Still_anzal_plus1_Click(object sender, RoutedEventArgs e)
+        {
+            anzal_still = anzal_still + 1;
+            Still_anzal.Content = anzal_still.ToString();
+        }
+
+        /// <summary>
+        /// The button is disabled and relabelled first, and the real work runs in a timer tick, so
+        /// the dispatcher can redraw "Bitte warten" before the blocking Word call starts.
+        /// </summary>
+        private void Datei_scheiben_Click(object sender, RoutedEventArgs e)
+        {
+            // Diese Funktionalität wird getriggert, sobald der Button für die Erstellung der Datei betätigt wird
+            Datei_scheiben.Content = "Bitte warten";
+            // Disabling the button also stops a second click from queuing another timer and
+            // writing the file twice.
+            Datei_scheiben.IsEnabled = false;
+            System.Windows.Threading.DispatcherTimer dispatcherTimer = new System.Windows.Threading.DispatcherTimer();
+            // Nach dem Betätigen des Buttons werden einige Veränderungen am Programm vorgenommen, wie das Ändern des Textes am Button je nach dem, was getan wird
+            // Direkt nach dem Ändern des Textes am Button wird das Programm daran gehindert, grundlos für einige Zeit einzufrieren
+            dispatcherTimer.Interval = TimeSpan.FromMilliseconds(.000000001);
+            dispatcherTimer.Start();
+            dispatcherTimer.Tick += (object sender1, EventArgs args) =>
+            {
+                // Stopped at once so the lambda runs a single time; without this the timer would
+                // fire again and rebuild the file.
+                dispatcherTimer.Stop();
+                // Hier wird eine FileInfo-Klasse gecreated, welche später an den Konstrukteur weitergegeben wird, damit dieser genau weiß, wo denn sich das Template befindet
+                DateTime aktuelles_datum = DateTime.Now;
+                // Relative path, so the template is looked up under the process working directory,
+                // not the executable folder.
+                FileInfo Speicherort_von_Vorlage = new FileInfo(@"Getränkerechnungsvorlagen\FrauWelnelinGetränkerechnung.dotx");
+                // Hier wird das Datum in Form von einem int und dadurch einem String festgehalten, welches in den folgenden Zeilen bei der Erstellung des Ordners mitverwendet wird
+                FileInfo Speicherort = new System.IO.FileInfo(aktuelles_datum.Day.ToString() + aktuelles_datum.Month.ToString() + aktuelles_datum.Year.ToString() + @"/ Getränkerechnung Frau Welnelin.docx");
+                // Falls schon ein Ordner am alleichen Tag erstellt wurde, wird somit kein neuer erstellt
+                DirectoryInfo ordner_vorhanden = new DirectoryInfo(aktuelles_datum.Day.ToString() + aktuelles_datum.Month.ToString() + aktuelles_datum.Year.ToString());
+                // Reusing an existing folder means a second run on the same day targets the same
+                // .docx path.
+                if (ordner_vorhanden.Exists == false)
+                {
+                    ordner_vorhanden.Create();
+                }
+                // Der Konstruktor wird erschaffen
+                Word_Datei_erstellen neue_Datei = new Word_Datei_erstellen();
+                // Falls ein Name im textfeld vorhanden ist, werden die Informationen zu der zu sonstigen Lieferung an den Konstruktor übergeben
+                if (sonstiges.Text != "")
+                {
+                    // Only a non-empty name sends the free item; otherwise the free-item values
+                    // are not set on this export, nor on the combined list for this teacher.
+                    neue_Datei.Sonstiges_name = sonstiges.Text;
+                    neue_Datei.sonstiges_anzal = anzal_sonstiges;
+                    Gesamtliste_erstellen.sonstiges_name_Fau_Symelix = sonstiges.Text;
+                    Gesamtliste_erstellen.sonstiges_anzal_Fau_Symelix = anzal_sonstiges;
+                }
+                // Die Informationen zur Liste für die Zählung werden übergeben
+                Gesamtliste_erstellen.clasig_anzal_Fau_Symelix = anzal_clasig;
+                Gesamtliste_erstellen.medium_anzal_Fau_Symelix = anzal_medium;
+                Gesamtliste_erstellen.still_anzal_Fau_Symelix = anzal_still;
+                Gesamtliste_erstellen.apfelsaft_anzal_Fau_Symelix = anzal_apfelsaft;
+                // Die Informationen für die Anzahl  der Getränke werden an den KOnstruktor übergeben
+                neue_Datei.medimum_anzal = anzal_medium;
+                neue_Datei.clasig_anzal = anzal_clasig;
+                neue_Datei.apfeksaft_anzal = anzal_apfelsaft;
+                neue_Datei.stil_anzal = anzal_still;
+                // Die Speicherorte werden an den Konstruktor übergeben
+                neue_Datei.Wordvorlage = Speicherort_von_Vorlage.FullName;
+                neue_Datei.speicherort = Speicherort.FullName;
+                // Die Funktion im Konstruktor wird durch die Klasse aufgerufen und die Datei wird erstellt
+                neue_Datei.Word_Datei();
+                // Text sowie Enabled-Eigenschaft von Button werden geändert
+                Datei_scheiben.Content = "Datei schreiben";
+                Datei_scheiben.IsEnabled = true;
+                // Das Fenster wird geschlossen, da die Funktion beendet ist
+                this.Close();
+            };
+        }
+        private void Sonstiges_anzal_plus1_Click(object sender, RoutedEventArgs e)
+        {
+            anzal_sonstiges = anzal_sonstiges + 1;
+            sonstiges_anzal.Content = anzal_sonstiges.ToString();
+        }
+
+        /// <summary>
+        /// An empty text box forces the free count back to zero and blocks its plus button, so a
+        /// count can never exist without a name.
+        /// </summary>
+        private void sonstiges_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            // Diese Funktion dient zum Enablen und Disablen des Plus-Buttons für die Anzahl
+            if (sonstiges.Text != "")
+            {
+                // The int itself is shown here, not its string; the label displays it the same
+                // way.
+                sonstiges_anzal.Content = anzal_sonstiges;
+                Sonstiges_anzal_plus1.IsEnabled = true;
+            }
+            if (sonstiges.Text == "")
+            {
+                sonstiges_anzal.Content = "";
+                anzal_sonstiges = 0;
+                Sonstiges_anzal_plus1.IsEnabled = false;
+            }
+        }
+    }
+}

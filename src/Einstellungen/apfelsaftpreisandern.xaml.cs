@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using System.Text.Json;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Getränkedienst.Einstellungen
+{
+    /// <summary>
+    /// Interaktionslogik für apfelsaftpreisandern.xaml
+    /// </summary>
+    public partial class apfelsaftpreisandern : Window
+    {
+        public apfelsaftpreisandern()
+        {
+            InitializeComponent();
+        }
+
+        private void Zurück_Click(object sender, RoutedEventArgs e)
+        {
+            einstelunen einstelunenWindow= new einstelunen();
+            einstelunenWindow.Show();
+            Close();
+        }
+
+        private void endern_Click(object sender, RoutedEventArgs e)
+        {
+            JsonSerializerOptions options = new JsonSerializerOptions
+            {
+                WriteIndented = true,
+            };
+            // Empty input does nothing: no error is shown and the window stays open.
+            if (preis.Text != "")
+            {
+                try
+                {
+                    preise preise = new preise();
+                    // The whole price file is read and written back, so the other prices are kept
+                    // and only the apple juice price changes.
+                    string preisestring = File.ReadAllText("Preislisten\\preise.json");
+                    preise preise1 = JsonSerializer.Deserialize<preise>(preisestring);
+                    // Convert.ToDecimal uses the current culture, so the decimal separator typed
+                    // must match the system settings. Only a FormatException is caught here.
+                    preise1.Apfelsaftpreis = Convert.ToDecimal(preis.Text);
+                    preisestring = JsonSerializer.Serialize(preise1, options);
+                    File.WriteAllText("Preislisten\\preise.json", preisestring);
+                    // The settings window opens again only after a successful save.
+                    einstelunen einstelunenWindow = new einstelunen();
+                    einstelunenWindow.Show();
+                    Close();
+                }
+                catch (FormatException)
+                {
+                    error.Content = "das ist keine Zahl";
+                }       
+            }
+        }
+    }
+}
