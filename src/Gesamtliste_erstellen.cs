@@ -150,11 +150,15 @@ public static class Gesamtliste_erstellen
     /// <summary>
     /// Merges each person's other drink into the fifteen slots, sums the four fixed drinks, writes
     /// everything into the Word template and saves the result in a folder named after today's date.
-    /// The slots are never cleared here, so a second call in the same process adds to the totals
-    /// left by the first.
+    /// The slot names are cleared first, so a second call in the same process starts from empty
+    /// slots and does not add to the totals left by the first.
     /// </summary>
     public static void Gesamt_liste_erstelen()
     {
+        // A slot whose name is null takes its next count with =, so clearing the names suffices.
+        sonstiges_name1 = sonstiges_name2 = sonstiges_name3 = sonstiges_name4 = sonstiges_name5 = null;
+        sonstiges_name6 = sonstiges_name7 = sonstiges_name8 = sonstiges_name9 = sonstiges_name10 = null;
+        sonstiges_name11 = sonstiges_name12 = sonstiges_name13 = sonstiges_name14 = sonstiges_name15 = null;
         // The while loop runs at most once, because every path ends in break. It lets the merge
         // leave as soon as a slot is found. A null drink name skips this person entirely, so their
         // count is not added anywhere.

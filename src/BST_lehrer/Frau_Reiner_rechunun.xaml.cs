@@ -92,12 +92,16 @@ namespace Getränkedienst.BST_lehrer
                 // Falls ein Name im textfeld vorhanden ist, werden die Informationen zu der zu sonstigen Lieferung an den Konstruktor übergeben
                 if (sonstiges.Text != "")
                 {
-                    // Only a non-empty name sends the free item; with an empty name these fields
-                    // are not set by this export.
+                    // Only a non-empty name sends the free item; an empty name clears this
+                    // teacher's item on the combined list.
                     Gesamtliste_erstellen.sonstiges_name_Fau_Reiner = sonstiges.Text;
                     Gesamtliste_erstellen.sonstiges_anzal_Fau_Reiner = anzal_sonstiges;
                     neue_Datei.Sonstiges_name = sonstiges.Text;
                     neue_Datei.sonstiges_anzal = anzal_sonstiges;
+                }
+                else
+                {
+                    Gesamtliste_erstellen.sonstiges_name_Fau_Reiner = null;
                 }
                 // Die Informationen zur Liste für die Zählung werden übergeben
                 Gesamtliste_erstellen.clasig_anzal_Fau_Reiner = anzal_clasig;

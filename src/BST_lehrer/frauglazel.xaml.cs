@@ -102,12 +102,16 @@ namespace Getränkedienst.BST_lehrer
                 // Falls ein Name im textfeld vorhanden ist, werden die Informationen zu der zu sonstigen Lieferung an den Konstruktor übergeben
                 if (sonstiges.Text != "")
                 {
-                    // Only a non-empty name sends the free item; otherwise the free-item values
-                    // are not set on this export, nor on the combined list for this teacher.
+                    // Only a non-empty name sends the free item; otherwise the invoice has none
+                    // and the combined list's item for this teacher is cleared.
                     neue_Datei.Sonstiges_name = sonstiges.Text;
                     neue_Datei.sonstiges_anzal = anzal_sonstiges;
                     Gesamtliste_erstellen.sonstiges_name_Fau_Symelix = sonstiges.Text;
                     Gesamtliste_erstellen.sonstiges_anzal_Fau_Symelix = anzal_sonstiges;
+                }
+                else
+                {
+                    Gesamtliste_erstellen.sonstiges_name_Fau_Symelix = null;
                 }
                 // Die Informationen zur Liste für die Zählung werden übergeben
                 Gesamtliste_erstellen.clasig_anzal_Fau_Symelix = anzal_clasig;

@@ -88,6 +88,10 @@ namespace Getränkedienst.LANROREX_lehrer
                     Gesamtliste_erstellen.sonstiges_name_Fau_Bradezo = sonstiges.Text;
                     Gesamtliste_erstellen.sonstiges_anzal_Fau_Bradezo = anzal_sonstiges;
                 }
+                else
+                {
+                    Gesamtliste_erstellen.sonstiges_name_Fau_Bradezo = null;
+                }
                 // The four fixed counts are always sent to the combined list, zeros included,
                 // replacing earlier values for this person.
                 Gesamtliste_erstellen.clasig_anzal_Fau_Bradezo = anzal_clasig;

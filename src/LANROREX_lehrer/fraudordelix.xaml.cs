@@ -71,21 +71,25 @@ namespace Getränkedienst.LANROREX_lehrer
                         ordner.Create();
                     }
                     Word_Datei_erstellen datei = new Word_Datei_erstellen();
-                    // The free-named item is passed on only when it has a name. Otherwise those
-                    // fields keep whatever they held before.
+                    // The free-named item is passed on only when it has a name. Otherwise the
+                    // combined list's name for this person is cleared.
                     if (sonstiges.Text != "")
                     {
                         datei.Sonstiges_name = sonstiges.Text;
                         datei.sonstiges_anzal = anzal_sonstiges;
-                        Gesamtliste_erstellen.sonstiges_name_Fau_Gnediner = sonstiges.Text;
-                        Gesamtliste_erstellen.sonstiges_anzal_Fau_Gnediner = anzal_sonstiges;
+                        Gesamtliste_erstellen.sonstiges_name_Fau_Cynolix = sonstiges.Text;
+                        Gesamtliste_erstellen.sonstiges_anzal_Fau_Cynolix = anzal_sonstiges;
+                    }
+                    else
+                    {
+                        Gesamtliste_erstellen.sonstiges_name_Fau_Cynolix = null;
                     }
                     // The counts are copied into static fields so the overall list can read them
                     // after this window has closed.
-                    Gesamtliste_erstellen.clasig_anzal_Fau_Gnediner = anzal_clasig;
-                    Gesamtliste_erstellen.medium_anzal_Fau_Gnediner = anzal_medium;
-                    Gesamtliste_erstellen.still_anzal_Fau_Gnediner = anzal_still;
-                    Gesamtliste_erstellen.apfelsaft_anzal_Fau_Gnediner = anzal_apfelsaft;
+                    Gesamtliste_erstellen.clasig_anzal_Fau_Cynolix = anzal_clasig;
+                    Gesamtliste_erstellen.medium_anzal_Fau_Cynolix = anzal_medium;
+                    Gesamtliste_erstellen.still_anzal_Fau_Cynolix = anzal_still;
+                    Gesamtliste_erstellen.apfelsaft_anzal_Fau_Cynolix = anzal_apfelsaft;
                     datei.Wordvorlage = vorlage.FullName;
                     datei.stil_anzal = anzal_still;
                     datei.clasig_anzal = anzal_clasig;

@@ -72,14 +72,18 @@ namespace Getränkedienst.LANROREX_lehrer
                         ordner.Create();
                     }
                     Word_Datei_erstellen datei = new Word_Datei_erstellen();
-                    // The free-named item is passed on only when it has a name. Otherwise those
-                    // fields keep whatever they held before.
+                    // The free-named item is passed on only when it has a name. Otherwise the
+                    // combined list's name for this person is cleared.
                     if (sonstiges.Text != "")
                     {
                         datei.Sonstiges_name = sonstiges.Text;
                         datei.sonstiges_anzal = anzal_sonstiges;
                         Gesamtliste_erstellen.sonstiges_name_Fau_Kaufmann = sonstiges.Text;
                         Gesamtliste_erstellen.sonstiges_anzal_Fau_Kaufmann = anzal_sonstiges;
+                    }
+                    else
+                    {
+                        Gesamtliste_erstellen.sonstiges_name_Fau_Kaufmann = null;
                     }
 
                     // The counts are copied into static fields so the overall list can read them

@@ -87,14 +87,18 @@ namespace Getränkedienst.LANROREX_lehrer
                 }
                 Getränkedienst.Word_Datei_erstellen Word_Datei_erstellen;
                 Word_Datei_erstellen = new Getränkedienst.Word_Datei_erstellen();
-                // The free-text item is passed on only when named; otherwise the combined list
-                // keeps whatever it already held for this person.
+                // The free-text item is passed on only when named; otherwise the combined list's
+                // name for this person is cleared.
                 if(sonstiges.Text != "")
                 {
                     Word_Datei_erstellen.Sonstiges_name = sonstiges.Text;
                     Word_Datei_erstellen.sonstiges_anzal = anzal_sonstiges;
                     Gesamtliste_erstellen.sonstiges_name_Fau_Nill = sonstiges.Text;
                     Gesamtliste_erstellen.sonstiges_anzal_Fau_Nill = anzal_sonstiges;
+                }
+                else
+                {
+                    Gesamtliste_erstellen.sonstiges_name_Fau_Nill = null;
                 }
                 Gesamtliste_erstellen.clasig_anzal_Fau_Nill = anzal_clasig;
                 Gesamtliste_erstellen.medium_anzal_Fau_Nill = anzal_medium;

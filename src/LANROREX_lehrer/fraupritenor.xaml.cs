@@ -106,6 +106,10 @@ namespace Getränkedienst.LANROREX_lehrer
                     Gesamtliste_erstellen.sonstiges_name_Fau_Privira = sonstiges.Text;
                     Gesamtliste_erstellen.sonstiges_anzal_Fau_Privira = anzal_sonstiges;
                 }
+                else
+                {
+                    Gesamtliste_erstellen.sonstiges_name_Fau_Privira = null;
+                }
                 // Die Informationen zur Liste für die Zählung werden übergeben
                 Gesamtliste_erstellen.clasig_anzal_Fau_Privira = anzal_clasig;
                 Gesamtliste_erstellen.medium_anzal_Fau_Privira = anzal_medium;

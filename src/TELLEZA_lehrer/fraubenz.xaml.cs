@@ -82,14 +82,18 @@ namespace Getränkedienst.TELLEZA_lehrer
                 }
                 Getränkedienst.Word_Datei_erstellen Word_Datei_erstellen;
                 Word_Datei_erstellen = new Getränkedienst.Word_Datei_erstellen();
-                // The free-text fields are set only when a name exists; an old value in the
-                // combined list then stays unchanged.
+                // The free-text fields are set only when a name exists; otherwise the old name in
+                // the combined list is cleared.
                 if (sonstiges.Text != "")
                 {
                     Word_Datei_erstellen.Sonstiges_name = sonstiges.Text;
                     Word_Datei_erstellen.sonstiges_anzal = anzal_sonstiges;
                     Gesamtliste_erstellen.sonstiges_name_Fau_Benz = sonstiges.Text;
                     Gesamtliste_erstellen.sonstiges_anzal_Fau_Benz = anzal_sonstiges;
+                }
+                else
+                {
+                    Gesamtliste_erstellen.sonstiges_name_Fau_Benz = null;
                 }
                 Gesamtliste_erstellen.clasig_anzal_Fau_Benz = anzal_clasig;
                 Gesamtliste_erstellen.medium_anzal_Fau_Benz = anzal_medium;

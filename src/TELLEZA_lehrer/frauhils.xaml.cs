@@ -95,13 +95,17 @@ namespace Getränkedienst.TELLEZA_lehrer
                 }
                 Word_Datei_erstellen word_Datei_Erstellen = new Word_Datei_erstellen();
                 // The extra item is passed on only when it has a name. With an empty text box, its
-                // name and count are not set here.
+                // name on the combined list is cleared.
                 if (sonstiges.Text != "")
                 {
                     word_Datei_Erstellen.Sonstiges_name = sonstiges.Text;
                     word_Datei_Erstellen.sonstiges_anzal = anzal_sonstiges;
                     Gesamtliste_erstellen.sonstiges_name_Fau_Solraren = sonstiges.Text;
                     Gesamtliste_erstellen.sonstiges_anzal_Fau_Solraren = anzal_sonstiges;
+                }
+                else
+                {
+                    Gesamtliste_erstellen.sonstiges_name_Fau_Solraren = null;
                 }
                 Gesamtliste_erstellen.clasig_anzal_Fau_Solraren = anzal_clasig;
                 Gesamtliste_erstellen.medium_anzal_Fau_Solraren = anzal_medium;

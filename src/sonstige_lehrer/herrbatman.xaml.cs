@@ -84,21 +84,25 @@ namespace Getränkedienst.sonstige_lehrer
                     Ordner.Create();
                 }
                 Word_Datei_erstellen Getränkerechnung_Au_Google_video_erstellen = new Word_Datei_erstellen();
-                // The extra item is passed on only when a name was typed. Otherwise the previous
-                // extra-item values in Gesamtliste_erstellen stay as they were.
+                // The extra item is passed on only when a name was typed. Otherwise the extra-item
+                // name in Gesamtliste_erstellen is cleared.
                 if (sonstiges.Text != "")
                 {
                     Getränkerechnung_Au_Google_video_erstellen.Sonstiges_name = sonstiges.Text;
                     Getränkerechnung_Au_Google_video_erstellen.sonstiges_anzal = anzal_sonstiges;
-                    Gesamtliste_erstellen.sonstiges_name_Herr_Batmann = sonstiges.Text;
-                    Gesamtliste_erstellen.sonstiges_anzal_Herr_Batmann = anzal_sonstiges;
+                    Gesamtliste_erstellen.sonstiges_name_Herr_Solsavik = sonstiges.Text;
+                    Gesamtliste_erstellen.sonstiges_anzal_Herr_Solsavik = anzal_sonstiges;
+                }
+                else
+                {
+                    Gesamtliste_erstellen.sonstiges_name_Herr_Solsavik = null;
                 }
                 // These static totals are overwritten, not added to, so writing the same invoice
                 // again replaces the earlier counts.
-                Gesamtliste_erstellen.clasig_anzal_Herr_Batmann = anzal_clasig;
-                Gesamtliste_erstellen.medium_anzal_Herr_Batmann = anzal_medium;
-                Gesamtliste_erstellen.still_anzal_Herr_Batmann = anzal_still;
-                Gesamtliste_erstellen.apfelsaft_anzal_Herr_Batmann = anzal_apfelsaft;
+                Gesamtliste_erstellen.clasig_anzal_Herr_Solsavik = anzal_clasig;
+                Gesamtliste_erstellen.medium_anzal_Herr_Solsavik = anzal_medium;
+                Gesamtliste_erstellen.still_anzal_Herr_Solsavik = anzal_still;
+                Gesamtliste_erstellen.apfelsaft_anzal_Herr_Solsavik = anzal_apfelsaft;
 
                 Getränkerechnung_Au_Google_video_erstellen.Wordvorlage = vorlagen.FullName;
                 Getränkerechnung_Au_Google_video_erstellen.stil_anzal = anzal_still;

@@ -84,14 +84,18 @@ namespace Getränkedienst.sonstige_lehrer
                     Ordner.Create();
                 }
                 Word_Datei_erstellen Getränkerechnung_Au_Google_video_erstellen = new Word_Datei_erstellen();
-                // The extra item is passed on only when a name was typed. Otherwise the previous
-                // extra-item values in Gesamtliste_erstellen stay as they were.
+                // The extra item is passed on only when a name was typed. Otherwise the extra-item
+                // name in Gesamtliste_erstellen is cleared.
                 if (sonstiges.Text != "")
                 {
                     Getränkerechnung_Au_Google_video_erstellen.Sonstiges_name = sonstiges.Text;
                     Getränkerechnung_Au_Google_video_erstellen.sonstiges_anzal = anzal_sonstiges;
                     Gesamtliste_erstellen.sonstiges_name_Fau_Zaltenia = sonstiges.Text;
                     Gesamtliste_erstellen.sonstiges_anzal_Fau_Zaltenia = anzal_sonstiges;
+                }
+                else
+                {
+                    Gesamtliste_erstellen.sonstiges_name_Fau_Zaltenia = null;
                 }
                 // These static totals are overwritten, not added to, so writing the same invoice
                 // again replaces the earlier counts.
