@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text.Json;
 using System.Windows;
+using Getränkedienst.Einstellungen;
 
 namespace Getränkedienst
 {
