@@ -1,6 +1,7 @@
 // Stand-in for Word's automation interface (Microsoft.Office.Interop.Word), which is neither on
 // these machines nor served as a package. It holds only the members the program calls and does
 // their work on real .docx files through DocumentFormat.OpenXml.
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using DocumentFormat.OpenXml.Packaging;
@@ -9,8 +10,8 @@ using W = DocumentFormat.OpenXml.Wordprocessing;
 namespace Microsoft.Office.Interop.Word
 {
     /// <summary>
-    /// The members sit on _Application, as in Word's own interface, because a class cannot hold a
-    /// member named like itself.
+    /// The members sit on the base class _Application, because a class cannot hold a member named
+    /// like itself (app.Application).
     /// </summary>
     public class Application : _Application
     {
@@ -36,7 +37,7 @@ namespace Microsoft.Office.Interop.Word
     public class Documents
     {
         private readonly _Application app;
-        private readonly System.Collections.Generic.List<Document> offen = new System.Collections.Generic.List<Document>();
+        private readonly List<Document> offen = new List<Document>();
 
         internal Documents(_Application app)
         {
