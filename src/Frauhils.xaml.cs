@@ -71,10 +71,10 @@ namespace Getränkedienst
                 timer.Stop();
                 DateTime date_time = DateTime.Now;
                 FileInfo vorlage = new FileInfo(@"Getränkerechnungsvorlagen\FrauSolrarenGetränkerechnung.dotx");
-                // The folder name is day, month and year without padding, so 5 March 2024 gives
-                // "532024". The path is relative to the working directory.
-                FileInfo speicherort = new FileInfo(date_time.Day.ToString() + date_time.Month.ToString() + date_time.Year.ToString() + @"/ Getränkerechnung Frau Solraren.docx");
-                DirectoryInfo ordner = new DirectoryInfo(date_time.Day.ToString() + date_time.Month.ToString() + date_time.Year.ToString());
+                // The folder name is two-digit day, two-digit month and year, so 5 March 2024 gives
+                // "05032024". The path is relative to the working directory.
+                FileInfo speicherort = new FileInfo(date_time.Day.ToString("00") + date_time.Month.ToString("00") + date_time.Year.ToString() + @"/ Getränkerechnung Frau Solraren.docx");
+                DirectoryInfo ordner = new DirectoryInfo(date_time.Day.ToString("00") + date_time.Month.ToString("00") + date_time.Year.ToString());
                 if (ordner.Exists == false)
                     ordner.Create();
                 Word_Datei_erstellen solraren = new Word_Datei_erstellen();

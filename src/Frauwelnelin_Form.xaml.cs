@@ -73,13 +73,13 @@ namespace Getränkedienst
                 // Stopping first makes this a one-shot, so each click writes exactly one invoice.
                 timer.Stop();
                 DateTime date_time = DateTime.Now;
-                // The folder name is day, month and year without padding, so 5 March 2024 gives
-                // "532024". It is created relative to the working directory before the document
+                // The folder name is two-digit day, two-digit month and year, so 5 March 2024 gives
+                // "05032024". It is created relative to the working directory before the document
                 // path inside it is used.
-                DirectoryInfo ordner = new DirectoryInfo(date_time.Day.ToString() + date_time.Month.ToString() + date_time.Year.ToString());
+                DirectoryInfo ordner = new DirectoryInfo(date_time.Day.ToString("00") + date_time.Month.ToString("00") + date_time.Year.ToString());
                 if (ordner.Exists == false)
                     ordner.Create();
-                FileInfo speicherort = new FileInfo(date_time.Day.ToString() + date_time.Month.ToString() + date_time.Year.ToString()+ @"/ Getränkerechnung Frau Welnelin.docx");
+                FileInfo speicherort = new FileInfo(date_time.Day.ToString("00") + date_time.Month.ToString("00") + date_time.Year.ToString()+ @"/ Getränkerechnung Frau Welnelin.docx");
                 FileInfo vorlage = new FileInfo(@"Getränkerechnungsvorlagen\FrauWelnelinGetränkerechnung.dotx");
 
                 Word_Datei_erstellen welnelin = new Word_Datei_erstellen();

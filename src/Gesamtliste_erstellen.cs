@@ -3451,9 +3451,9 @@ public static class Gesamtliste_erstellen
             app.Application.ActiveDocument.Tables[1].Cell(20, 2).Range.Text = sonstiges_anzal15.ToString();
         }
 
-        // The folder name is the day, month and year joined without separators. Day 5, month 3 and
-        // a four-digit year give "53" followed by the year.
-        string zuspeicherdatei = $"{heute.Day}" + $"{heute.Month}" + $"{heute.Year}";
+        // The folder name is the two-digit day, two-digit month and year joined without separators.
+        // Day 5, month 3 and a four-digit year give "0503" followed by the year.
+        string zuspeicherdatei = $"{heute.Day:00}" + $"{heute.Month:00}" + $"{heute.Year}";
         // The file goes into that date folder, resolved relative to the current working directory.
         FileInfo Speicherdatei = new FileInfo($"{zuspeicherdatei}" + "/ Gesamtliste.docx");
         // Saves the filled document under the date folder. The template path from above is not

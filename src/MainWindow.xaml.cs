@@ -113,7 +113,7 @@ namespace Getränkedienst
         private void Gesamtliste_Click(object sender, RoutedEventArgs e)
         {
             DateTime aktuelles_datum = DateTime.Now;
-            DirectoryInfo ordner_vorhanden = new DirectoryInfo(aktuelles_datum.Day.ToString() + aktuelles_datum.Month.ToString() + aktuelles_datum.Year.ToString());
+            DirectoryInfo ordner_vorhanden = new DirectoryInfo(aktuelles_datum.Day.ToString("00") + aktuelles_datum.Month.ToString("00") + aktuelles_datum.Year.ToString());
             if (ordner_vorhanden.Exists == false)
             {
                 ordner_vorhanden.Create();

@@ -70,10 +70,10 @@ namespace Getränkedienst
                 timer.Stop();
                 DateTime aktuelle_zeit = DateTime.Now;
                 FileInfo Datei = new FileInfo(@"Getränkerechnungsvorlagen\FrauLindnerGetränkerechnung.dotx");
-                // The folder name is day, month and year joined without separators or padding. For
-                // example, 5 March 2024 gives "532024".
-                FileInfo Datei1 = new FileInfo(aktuelle_zeit.Day + aktuelle_zeit.Month.ToString() + aktuelle_zeit.Year.ToString() + "/ Getränkerechnung Frau Lindner.docx");
-                DirectoryInfo Ordner = new DirectoryInfo(aktuelle_zeit.Day + aktuelle_zeit.Month.ToString() + aktuelle_zeit.Year.ToString());
+                // The folder name is two-digit day, two-digit month and year joined without
+                // separators. For example, 5 March 2024 gives "05032024".
+                FileInfo Datei1 = new FileInfo(aktuelle_zeit.Day.ToString("00") + aktuelle_zeit.Month.ToString("00") + aktuelle_zeit.Year.ToString() + "/ Getränkerechnung Frau Lindner.docx");
+                DirectoryInfo Ordner = new DirectoryInfo(aktuelle_zeit.Day.ToString("00") + aktuelle_zeit.Month.ToString("00") + aktuelle_zeit.Year.ToString());
 
                 // The folder must exist before Word_Datei writes into it. Create is reached only
                 // when the folder is missing, so a second invoice on the same day reuses the

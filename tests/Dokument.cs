@@ -12,7 +12,7 @@ namespace Getränkedienst.Tests
     /// </summary>
     public static class Dokument
     {
-        public static string Heute { get; } = DateTime.Now.Day.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Year.ToString();
+        public static string Heute { get; } = DateTime.Now.Day.ToString("00") + DateTime.Now.Month.ToString("00") + DateTime.Now.Year.ToString();
 
         public static void Im_Ausgabeordner()
         {

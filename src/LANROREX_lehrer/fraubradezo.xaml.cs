@@ -67,10 +67,10 @@ namespace Getränkedienst.LANROREX_lehrer
                 DateTime now = DateTime.Now;
 
                 FileInfo Vorlage = new FileInfo("Getränkerechnungsvorlagen\\FrauBrandtGetränkerechnung.dotx");
-                // The folder name joins unpadded numbers, e.g. 3 December 2024 gives "3122024",
-                // which can match another date.
-                FileInfo Speicherort = new FileInfo(now.Day.ToString() + now.Month.ToString() + now.Year.ToString() + "/ Getränkerechnung Frau Brandt.docx");
-                DirectoryInfo directoryInfo = new DirectoryInfo(now.Day.ToString() + now.Month.ToString() + now.Year.ToString());
+                // The folder name joins day and month padded to two digits and the year, e.g. 3
+                // December 2024 gives "03122024".
+                FileInfo Speicherort = new FileInfo(now.Day.ToString("00") + now.Month.ToString("00") + now.Year.ToString() + "/ Getränkerechnung Frau Brandt.docx");
+                DirectoryInfo directoryInfo = new DirectoryInfo(now.Day.ToString("00") + now.Month.ToString("00") + now.Year.ToString());
                 // The save path points into this folder, so it must be created before Word_Datei
                 // runs.
                 if (directoryInfo.Exists == false)

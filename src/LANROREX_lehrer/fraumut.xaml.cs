@@ -58,13 +58,13 @@ namespace Getränkedienst.LANROREX_lehrer
             {
                 // Stopped first so the bill is written only once per click.
                 timer.Stop();
-                // The folder name joins day, month and year without padding, e.g. 5 March 2024
-                // gives "532024". The path is relative to the working directory.
+                // The folder name joins two-digit day, two-digit month and year, e.g. 5 March 2024
+                // gives "05032024". The path is relative to the working directory.
                 DateTime datum = DateTime.Now;
                 {
                     FileInfo vorlage = new FileInfo("Getränkerechnungsvorlagen" + '\\' + "FrauWinterGetränkerechnung.dotx");
-                    FileInfo speicherort = new FileInfo(datum.Day.ToString() + datum.Month.ToString() + datum.Year.ToString() + "/ Getränkerechnung Frau Winter.docx");
-                    DirectoryInfo ordner = new DirectoryInfo(datum.Day.ToString() + datum.Month.ToString() + datum.Year.ToString());
+                    FileInfo speicherort = new FileInfo(datum.Day.ToString("00") + datum.Month.ToString("00") + datum.Year.ToString() + "/ Getränkerechnung Frau Winter.docx");
+                    DirectoryInfo ordner = new DirectoryInfo(datum.Day.ToString("00") + datum.Month.ToString("00") + datum.Year.ToString());
                     // The dated folder must exist before the document is saved into it.
                     if (ordner.Exists == false)
                     {

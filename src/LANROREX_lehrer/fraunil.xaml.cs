@@ -75,10 +75,10 @@ namespace Getränkedienst.LANROREX_lehrer
                 DateTime now = DateTime.Now;
 
                 FileInfo Vorlage = new FileInfo("Getränkerechnungsvorlagen\\FrauAlbersGetränkerechnung.dotx");
-                // Day, month and year are joined without padding, so 1 November 2024 and 11
-                // January 2024 both give "1112024".
-                FileInfo Speicherort = new FileInfo(now.Day.ToString() + now.Month.ToString() + now.Year.ToString() + "/ Getränkerechnung Frau Albers.docx");
-                DirectoryInfo directoryInfo = new DirectoryInfo(now.Day.ToString()+ now.Month.ToString()+ now.Year.ToString());
+                // Two-digit day, two-digit month and year are joined, so 1 November 2024 gives
+                // "01112024" and 11 January 2024 gives "11012024".
+                FileInfo Speicherort = new FileInfo(now.Day.ToString("00") + now.Month.ToString("00") + now.Year.ToString() + "/ Getränkerechnung Frau Albers.docx");
+                DirectoryInfo directoryInfo = new DirectoryInfo(now.Day.ToString("00")+ now.Month.ToString("00")+ now.Year.ToString());
                 // The folder must exist before the invoice is saved into it; Create also succeeds
                 // if it appears in between.
                 if (directoryInfo.Exists == false)

@@ -71,10 +71,10 @@ namespace Getränkedienst.TELLEZA_lehrer
                 DateTime now = DateTime.Now;
 
                 FileInfo Vorlage = new FileInfo("Getränkerechnungsvorlagen\\FrauConradGetränkerechnung.dotx");
-                // Unpadded day and month make the folder name ambiguous: 1 November and 11 January
-                // in the same year both give "1112024".
-                FileInfo Speicherort = new FileInfo(now.Day.ToString() + now.Month.ToString() + now.Year.ToString() + "/ Getränkerechnung Frau Conrad.docx");
-                DirectoryInfo directoryInfo = new DirectoryInfo(now.Day.ToString() + now.Month.ToString() + now.Year.ToString());
+                // Day and month are padded to two digits, so 1 November and 11 January in the same
+                // year give "01112024" and "11012024".
+                FileInfo Speicherort = new FileInfo(now.Day.ToString("00") + now.Month.ToString("00") + now.Year.ToString() + "/ Getränkerechnung Frau Conrad.docx");
+                DirectoryInfo directoryInfo = new DirectoryInfo(now.Day.ToString("00") + now.Month.ToString("00") + now.Year.ToString());
                 // Saving fails if the day folder is missing, so it is created first.
                 if (directoryInfo.Exists == false)
                 {

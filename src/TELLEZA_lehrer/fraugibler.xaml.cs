@@ -86,11 +86,11 @@ namespace  Getränkedienst.TELLEZA_lehrer
                 DateTime date_time = DateTime.Now;
 
                 var worddatei = new FileInfo(@"Getränkerechnungsvorlagen\FrauMirenixGetränkerechnung.dotx");
-                // The folder name is day, month and year with no padding or separators. For
-                // example, 5 March 2024 gives "532024". The path is relative, so it resolves
+                // The folder name is two-digit day, two-digit month and year with no separators.
+                // For example, 5 March 2024 gives "05032024". The path is relative, so it resolves
                 // against the current working directory.
-                var speicherort = new FileInfo(date_time.Day.ToString() + date_time.Month.ToString() + date_time.Year.ToString() + "/ Getränkerechnung Frau Mirenix.docx");
-                var ordner = new DirectoryInfo(date_time.Day.ToString() + date_time.Month.ToString() + date_time.Year.ToString());
+                var speicherort = new FileInfo(date_time.Day.ToString("00") + date_time.Month.ToString("00") + date_time.Year.ToString() + "/ Getränkerechnung Frau Mirenix.docx");
+                var ordner = new DirectoryInfo(date_time.Day.ToString("00") + date_time.Month.ToString("00") + date_time.Year.ToString());
                 // The folder must exist before Word saves into it.
                 if(ordner.Exists == false)
                 {

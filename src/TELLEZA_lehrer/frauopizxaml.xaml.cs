@@ -81,10 +81,10 @@ namespace Getränkedienst.TELLEZA_lehrer
                 DateTime date_time = DateTime.Now;
 
                 var worddatei = new FileInfo(@"Getränkerechnungsvorlagen\FrauElterixGetränkerechnung.dotx");
-                // The folder name is day, month and year with no padding. For example, 5 March
-                // 2024 gives "532024". The path is relative to the current working directory.
-                var speicherort = new FileInfo(date_time.Day.ToString() + date_time.Month.ToString() + date_time.Year.ToString() + "/ Getränkerechnung Frau Elterix.docx");
-                var ordner = new DirectoryInfo(date_time.Day.ToString() + date_time.Month.ToString() + date_time.Year.ToString());
+                // The folder name is two-digit day, two-digit month and year. For example, 5 March
+                // 2024 gives "05032024". The path is relative to the current working directory.
+                var speicherort = new FileInfo(date_time.Day.ToString("00") + date_time.Month.ToString("00") + date_time.Year.ToString() + "/ Getränkerechnung Frau Elterix.docx");
+                var ordner = new DirectoryInfo(date_time.Day.ToString("00") + date_time.Month.ToString("00") + date_time.Year.ToString());
                 // The folder must exist before Word saves into it.
                 if (ordner.Exists == false)
                 {

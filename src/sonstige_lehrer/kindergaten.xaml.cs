@@ -72,11 +72,11 @@ namespace Getränkedienst.sonstige_lehrer
                 dispatcherTimer.Stop();
                 DateTime now = DateTime.Now;
                 FileInfo vorlagen = new FileInfo("Getränkerechnungsvorlagen\\FrauSelsarenGetränkerechnung.dotx");
-                // The folder name joins day, month and year without zero padding or separators, so
-                // single-digit days and months give shorter names. This string must match the one
-                // built for the folder just below.
-                FileInfo speicherort = new FileInfo(now.Day.ToString() + now.Month.ToString() + now.Year.ToString() + "/ " + "Getränkerechnung Frau Selsaren.docx");
-                DirectoryInfo Ordner = new DirectoryInfo(now.Day.ToString() + now.Month.ToString() + now.Year.ToString());
+                // The folder name joins day and month, zero-padded to two digits, and the year
+                // without separators. This string must match the one built for the folder just
+                // below.
+                FileInfo speicherort = new FileInfo(now.Day.ToString("00") + now.Month.ToString("00") + now.Year.ToString() + "/ " + "Getränkerechnung Frau Selsaren.docx");
+                DirectoryInfo Ordner = new DirectoryInfo(now.Day.ToString("00") + now.Month.ToString("00") + now.Year.ToString());
                 // The target folder must exist before the document is saved into it. Create is
                 // skipped when an earlier invoice on the same day already made it.
                 if (!Ordner.Exists)
