@@ -3341,7 +3341,7 @@ public static class Gesamtliste_erstellen
         app.Documents.Add(zielDatei.FullName);
 
         //Datum im Dokument setzen
-        app.ActiveDocument.Range(7, datum.Length).Text = datum;
+        app.ActiveDocument.Range(7, 7 + datum.Length).Text = datum;
 
         //abschließende Zahlen einfügen und nach dem jeweiligen datum speichern
         app.Application.ActiveDocument.Tables[1].Cell(2, 2).Range.Text = summe_apfel.ToString();

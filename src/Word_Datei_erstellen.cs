@@ -34,7 +34,7 @@ namespace Getränkedienst
 
             Microsoft.Office.Interop.Word.Application app = new Microsoft.Office.Interop.Word.Application();
             app.Documents.Add(Wordvorlage);
-            app.ActiveDocument.Range(7, datum.Length).Text = datum;
+            app.ActiveDocument.Range(7, 7 + datum.Length).Text = datum;
 
             decimal summe = Zeile(app, 2, apfeksaft_anzal, preise.Apfelsaftpreis)
                           + Zeile(app, 3, clasig_anzal, preise.Classicpreis)
