@@ -8,7 +8,7 @@ using System.Windows.Threading;
 namespace Getränkedienst.TELLEZA_lehrer
 {
     /// <summary>
-    /// Interaction logic for frauopizxaml.xaml
+    /// Interaction logic for frauopiz.xaml
     /// </summary>
     public partial class frauopiz : Window
     {
