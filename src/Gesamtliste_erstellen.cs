@@ -1,8 +1,5 @@
 using System;
 using System.IO;
-using System.Windows;
-using Microsoft.Office.Interop;
-using Microsoft.Office.Interop.Word;
 
 /// <summary>
 /// Holds every staff member's drink counts and the fifteen merged "other drink" slots as static

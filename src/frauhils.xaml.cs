@@ -2,8 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.IO;
-using System.Windows.Threading;
-using System.Text.Json;
 
 namespace Getränkedienst
 {

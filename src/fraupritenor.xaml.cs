@@ -1,11 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Shapes;
 using System.IO;
-using Shape = System.Windows.Shapes.Shape;
-using System.Windows.Threading;
-using System.Text.Json;
 
 namespace Getränkedienst
 {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows;
-using System.Windows.Media.Animation;
 using System.Windows.Controls;
 namespace Getränkedienst.BST_lehrer
 {

@@ -2,9 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.IO;
-using System.Windows.Controls.Primitives;
-using System.CodeDom.Compiler;
-using System.Windows.Media.Animation;
 namespace Getränkedienst.BST_lehrer
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Text.Json;
 using System.Windows;
-using System.Windows.Controls;
 
 namespace Getränkedienst.Einstellungen
 {

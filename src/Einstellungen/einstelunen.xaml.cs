@@ -1,8 +1,6 @@
-using System.CodeDom;
 using System.IO;
 using System.Text.Json;
 using System.Windows;
-using System.Windows.Controls;
 
 namespace Getränkedienst.Einstellungen
 {

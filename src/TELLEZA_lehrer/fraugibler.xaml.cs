@@ -1,10 +1,8 @@
 using System;
 using System.IO;
-using Microsoft.Win32;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using System.Text.Json;
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows;
 using System.Windows.Controls;
-using System.Text.Json;
 using System.Windows.Threading;
 
 namespace Getränkedienst.TELLEZA_lehrer
