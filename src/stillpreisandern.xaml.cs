@@ -27,16 +27,14 @@ namespace Getränkedienst
             {
                 try
                 {
-
-                    new preise();
                     // This is a read, change and write of the whole file, so every other price in
                     // it is written back unchanged.
                     string JSON = File.ReadAllText("Preislisten\\preise.json");
-                    preise preis1 = JsonSerializer.Deserialize<preise>(JSON);
+                    preise preise = JsonSerializer.Deserialize<preise>(JSON);
                     // Convert.ToDecimal parses with the current culture, so the decimal separator
                     // follows the system settings.
-                    preis1.Stillpreis = Convert.ToDecimal(preis.Text);
-                    JSON = JsonSerializer.Serialize<preise>(preis1, schöner);
+                    preise.Stillpreis = Convert.ToDecimal(preis.Text);
+                    JSON = JsonSerializer.Serialize<preise>(preise, schöner);
                     File.WriteAllText("Preislisten\\preise.json", JSON);
                     einstelunen einstellungen = new einstelunen();
                     einstellungen.Show();

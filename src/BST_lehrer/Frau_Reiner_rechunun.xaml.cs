@@ -78,7 +78,7 @@ namespace Getränkedienst.BST_lehrer
                 // Relative path, resolved against the process working directory.
                 FileInfo Speicherort_von_Vorlage = new FileInfo(@"Getränkerechnungsvorlagen\FrauBeispielGetränkerechnung.dotx");
                 // Hier wird das Datum in Form von einem int und dadurch einem String festgehalten, welches in den folgenden Zeilen bei der Erstellung des Ordners mitverwendet wird
-                FileInfo Speicherort = new System.IO.FileInfo(aktuelles_datum.Day.ToString("00") + aktuelles_datum.Month.ToString("00") + aktuelles_datum.Year.ToString() + @"/ Getränkerechnung Frau Beispiel.docx");
+                FileInfo Speicherort = new FileInfo(aktuelles_datum.Day.ToString("00") + aktuelles_datum.Month.ToString("00") + aktuelles_datum.Year.ToString() + @"/ Getränkerechnung Frau Beispiel.docx");
                 // Falls schon ein Ordner am alleichen Tag erstellt wurde, wird somit kein neuer erstellt
                 DirectoryInfo ordner_vorhanden = new DirectoryInfo(aktuelles_datum.Day.ToString("00")  + aktuelles_datum.Month.ToString("00") + aktuelles_datum.Year.ToString());
                 // An existing folder is reused, so a same-day rerun targets the same .docx path.

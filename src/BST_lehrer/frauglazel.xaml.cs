@@ -85,7 +85,7 @@ namespace Getränkedienst.BST_lehrer
                 // not the executable folder.
                 FileInfo Speicherort_von_Vorlage = new FileInfo(@"Getränkerechnungsvorlagen\FrauWelnelinGetränkerechnung.dotx");
                 // Hier wird das Datum in Form von einem int und dadurch einem String festgehalten, welches in den folgenden Zeilen bei der Erstellung des Ordners mitverwendet wird
-                FileInfo Speicherort = new System.IO.FileInfo(aktuelles_datum.Day.ToString("00") + aktuelles_datum.Month.ToString("00") + aktuelles_datum.Year.ToString() + @"/ Getränkerechnung Frau Welnelin.docx");
+                FileInfo Speicherort = new FileInfo(aktuelles_datum.Day.ToString("00") + aktuelles_datum.Month.ToString("00") + aktuelles_datum.Year.ToString() + @"/ Getränkerechnung Frau Welnelin.docx");
                 // Falls schon ein Ordner am alleichen Tag erstellt wurde, wird somit kein neuer erstellt
                 DirectoryInfo ordner_vorhanden = new DirectoryInfo(aktuelles_datum.Day.ToString("00") + aktuelles_datum.Month.ToString("00") + aktuelles_datum.Year.ToString());
                 // Reusing an existing folder means a second run on the same day targets the same

@@ -33,15 +33,14 @@ namespace Getränkedienst.Einstellungen
             {
                 try
                 {
-                    preise preise = new preise();
                     // The whole price file is read and written back, so the other prices are kept
                     // and only the apple juice price changes.
                     string preisestring = File.ReadAllText("Preislisten\\preise.json");
-                    preise preise1 = JsonSerializer.Deserialize<preise>(preisestring);
+                    preise preise = JsonSerializer.Deserialize<preise>(preisestring);
                     // Convert.ToDecimal uses the current culture, so the decimal separator typed
                     // must match the system settings. Only a FormatException is caught here.
-                    preise1.Apfelsaftpreis = Convert.ToDecimal(preis.Text);
-                    preisestring = JsonSerializer.Serialize(preise1, options);
+                    preise.Apfelsaftpreis = Convert.ToDecimal(preis.Text);
+                    preisestring = JsonSerializer.Serialize(preise, options);
                     File.WriteAllText("Preislisten\\preise.json", preisestring);
                     // The settings window opens again only after a successful save.
                     einstelunen einstelunenWindow = new einstelunen();

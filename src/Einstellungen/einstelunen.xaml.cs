@@ -16,9 +16,8 @@ namespace Getränkedienst.Einstellungen
         public einstelunen()
         {
             InitializeComponent();
-            preise preise = new preise();
             // A missing file or invalid JSON throws here, before any label is set.
-            preise = JsonSerializer.Deserialize<preise>(File.ReadAllText("Preislisten\\preise.json"));
+            preise preise = JsonSerializer.Deserialize<preise>(File.ReadAllText("Preislisten\\preise.json"));
             // Prices are shown with the culture's default decimal format and a "€" suffix, e.g.
             // 1.5 becomes "1,5€" on a German system.
             Stillpreis.Content = preise.Stillpreis.ToString() + "€";

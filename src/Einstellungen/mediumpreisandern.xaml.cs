@@ -30,9 +30,8 @@ namespace Getränkedienst.Einstellungen
             {
                 try
                 {
-                    preise preise = new preise();
                     string jsonstring = File.ReadAllText("Preislisten\\preise.json");
-                    preise = JsonSerializer.Deserialize<preise>(jsonstring);
+                    preise preise = JsonSerializer.Deserialize<preise>(jsonstring);
                     // Convert.ToDecimal uses the current culture, so "1,50" or "1.50" is read by
                     // the system's decimal separator; non-numbers throw FormatException.
                     preise.Mediumpreis = Convert.ToDecimal(preis.Text);

@@ -77,8 +77,7 @@ namespace Getränkedienst.LANROREX_lehrer
                 {
                     directoryInfo.Create();
                 }
-                Getränkedienst.Word_Datei_erstellen Word_Datei_erstellen;
-                Word_Datei_erstellen = new Getränkedienst.Word_Datei_erstellen();
+                Word_Datei_erstellen Word_Datei_erstellen = new Word_Datei_erstellen();
                 // With an empty name neither the invoice nor the combined list receives a
                 // free-text entry from this window.
                 if (sonstiges.Text != "")

@@ -61,49 +61,46 @@ namespace Getränkedienst.LANROREX_lehrer
                 // The folder name joins two-digit day, two-digit month and year, e.g. 5 March 2024
                 // gives "05032024". The path is relative to the working directory.
                 DateTime datum = DateTime.Now;
+                FileInfo vorlage = new FileInfo(@"Getränkerechnungsvorlagen\FrauBergerGetränkerechnung.dotx");
+                FileInfo speicherort = new FileInfo(datum.Day.ToString("00") + datum.Month.ToString("00") + datum.Year.ToString() + "/ Getränkerechnung Frau Berger.docx");
+                DirectoryInfo ordner = new DirectoryInfo(datum.Day.ToString("00") + datum.Month.ToString("00") + datum.Year.ToString());
+                // The dated folder must exist before the document is saved into it.
+                if (ordner.Exists == false)
                 {
-                    FileInfo vorlage = new FileInfo("Getränkerechnungsvorlagen" + '\\' + "FrauBergerGetränkerechnung.dotx");
-                    FileInfo speicherort = new FileInfo(datum.Day.ToString("00") + datum.Month.ToString("00") + datum.Year.ToString() + "/ Getränkerechnung Frau Berger.docx");
-                    DirectoryInfo ordner = new DirectoryInfo(datum.Day.ToString("00") + datum.Month.ToString("00") + datum.Year.ToString());
-                    // The dated folder must exist before the document is saved into it.
-                    if (ordner.Exists == false)
-                    {
-                        ordner.Create();
-                    }
-                    Word_Datei_erstellen datei = new Word_Datei_erstellen();
-                    // The free-named item is passed on only when it has a name. Otherwise the
-                    // combined list's name for this person is cleared.
-                    if (sonstiges.Text != "")
-                    {
-                        datei.Sonstiges_name = sonstiges.Text;
-                        datei.sonstiges_anzal = anzal_sonstiges;
-                        Gesamtliste_erstellen.sonstiges_name_Fau_Cynolix = sonstiges.Text;
-                        Gesamtliste_erstellen.sonstiges_anzal_Fau_Cynolix = anzal_sonstiges;
-                    }
-                    else
-                    {
-                        Gesamtliste_erstellen.sonstiges_name_Fau_Cynolix = null;
-                    }
-                    // The counts are copied into static fields so the overall list can read them
-                    // after this window has closed.
-                    Gesamtliste_erstellen.clasig_anzal_Fau_Cynolix = anzal_clasig;
-                    Gesamtliste_erstellen.medium_anzal_Fau_Cynolix = anzal_medium;
-                    Gesamtliste_erstellen.still_anzal_Fau_Cynolix = anzal_still;
-                    Gesamtliste_erstellen.apfelsaft_anzal_Fau_Cynolix = anzal_apfelsaft;
-                    datei.Wordvorlage = vorlage.FullName;
-                    datei.stil_anzal = anzal_still;
-                    datei.clasig_anzal = anzal_clasig;
-                    datei.medimum_anzal = anzal_medium;
-                    datei.apfeksaft_anzal = anzal_apfelsaft;
-                    datei.speicherort = speicherort.FullName;
-                    datei.Word_Datei();
-                    // The button is restored before closing so the window's state is consistent if
-                    // closing is cancelled.
-                    Datei_scheiben.Content = "Datei schreiben";
-                    Datei_scheiben.IsEnabled = true;
-                    this.Close();
+                    ordner.Create();
                 }
-
+                Word_Datei_erstellen datei = new Word_Datei_erstellen();
+                // The free-named item is passed on only when it has a name. Otherwise the
+                // combined list's name for this person is cleared.
+                if (sonstiges.Text != "")
+                {
+                    datei.Sonstiges_name = sonstiges.Text;
+                    datei.sonstiges_anzal = anzal_sonstiges;
+                    Gesamtliste_erstellen.sonstiges_name_Fau_Cynolix = sonstiges.Text;
+                    Gesamtliste_erstellen.sonstiges_anzal_Fau_Cynolix = anzal_sonstiges;
+                }
+                else
+                {
+                    Gesamtliste_erstellen.sonstiges_name_Fau_Cynolix = null;
+                }
+                // The counts are copied into static fields so the overall list can read them
+                // after this window has closed.
+                Gesamtliste_erstellen.clasig_anzal_Fau_Cynolix = anzal_clasig;
+                Gesamtliste_erstellen.medium_anzal_Fau_Cynolix = anzal_medium;
+                Gesamtliste_erstellen.still_anzal_Fau_Cynolix = anzal_still;
+                Gesamtliste_erstellen.apfelsaft_anzal_Fau_Cynolix = anzal_apfelsaft;
+                datei.Wordvorlage = vorlage.FullName;
+                datei.stil_anzal = anzal_still;
+                datei.clasig_anzal = anzal_clasig;
+                datei.medimum_anzal = anzal_medium;
+                datei.apfeksaft_anzal = anzal_apfelsaft;
+                datei.speicherort = speicherort.FullName;
+                datei.Word_Datei();
+                // The button is restored before closing so the window's state is consistent if
+                // closing is cancelled.
+                Datei_scheiben.Content = "Datei schreiben";
+                Datei_scheiben.IsEnabled = true;
+                this.Close();
             };
         }
         public int anzal_sonstiges = 0;

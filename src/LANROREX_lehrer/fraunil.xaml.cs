@@ -85,8 +85,7 @@ namespace Getränkedienst.LANROREX_lehrer
                 {
                     directoryInfo.Create();
                 }
-                Getränkedienst.Word_Datei_erstellen Word_Datei_erstellen;
-                Word_Datei_erstellen = new Getränkedienst.Word_Datei_erstellen();
+                Word_Datei_erstellen Word_Datei_erstellen = new Word_Datei_erstellen();
                 // The free-text item is passed on only when named; otherwise the combined list's
                 // name for this person is cleared.
                 if(sonstiges.Text != "")

@@ -84,7 +84,7 @@ namespace Getränkedienst.LANROREX_lehrer
                 // Relative path, resolved against the process working directory.
                 FileInfo Speicherort_von_Vorlage = new FileInfo(@"Getränkerechnungsvorlagen\FrauPritenorGetränkerechnung.dotx");
                 // Hier wird das Datum in Form von einem int und dadurch einem String festgehalten, welches in den folgenden Zeilen bei der Erstellung des Ordners mitverwendet wird
-                FileInfo Speicherort = new System.IO.FileInfo(aktuelles_datum.Day.ToString("00") + aktuelles_datum.Month.ToString("00") + aktuelles_datum.Year.ToString() + @"/ Getränkerechnung Frau Pritenor.docx");
+                FileInfo Speicherort = new FileInfo(aktuelles_datum.Day.ToString("00") + aktuelles_datum.Month.ToString("00") + aktuelles_datum.Year.ToString() + @"/ Getränkerechnung Frau Pritenor.docx");
                 // Falls schon ein Ordner am alleichen Tag erstellt wurde, wird somit kein neuer erstellt
                 DirectoryInfo ordner_vorhanden = new DirectoryInfo(aktuelles_datum.Day.ToString("00") + aktuelles_datum.Month.ToString("00") + aktuelles_datum.Year.ToString());
                 // An existing folder is reused, so a second export that day targets the same .docx

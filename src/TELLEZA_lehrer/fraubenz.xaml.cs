@@ -80,8 +80,7 @@ namespace Getränkedienst.TELLEZA_lehrer
                 {
                     directoryInfo.Create();
                 }
-                Getränkedienst.Word_Datei_erstellen Word_Datei_erstellen;
-                Word_Datei_erstellen = new Getränkedienst.Word_Datei_erstellen();
+                Word_Datei_erstellen Word_Datei_erstellen = new Word_Datei_erstellen();
                 // The free-text fields are set only when a name exists; otherwise the old name in
                 // the combined list is cleared.
                 if (sonstiges.Text != "")

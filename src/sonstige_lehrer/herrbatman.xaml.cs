@@ -75,7 +75,7 @@ namespace Getränkedienst.sonstige_lehrer
                 // The folder name joins day and month, zero-padded to two digits, and the year
                 // without separators. This string must match the one built for the folder just
                 // below.
-                FileInfo speicherort = new FileInfo(now.Day.ToString("00") + now.Month.ToString("00") + now.Year.ToString() + "/ " + "Getränkerechnung Herr Cysavel.docx");
+                FileInfo speicherort = new FileInfo(now.Day.ToString("00") + now.Month.ToString("00") + now.Year.ToString() + "/ Getränkerechnung Herr Cysavel.docx");
                 DirectoryInfo Ordner = new DirectoryInfo(now.Day.ToString("00") + now.Month.ToString("00") + now.Year.ToString());
                 // The target folder must exist before the document is saved into it. Create is
                 // skipped when an earlier invoice on the same day already made it.
