@@ -14,8 +14,8 @@ public static class Gesamtliste_erstellen
     /// named drink is merged into the numbered slots by name.
     /// </summary>
     public static int clasig_anzal_Fau_Reiner { get; set; }
-    public static int medium_anzal_Reiner { get; set; }
-    public static int stll_anzal_Fau_Reiner { get; set; }
+    public static int medium_anzal_Fau_Reiner { get; set; }
+    public static int still_anzal_Fau_Reiner { get; set; }
     public static int apfelsaft_anzal_Fau_Reiner { get; set; }
     public static string sonstiges_name_Fau_Reiner { get; set; }
     public static int sonstiges_anzal_Fau_Reiner { get; set; }
@@ -3317,12 +3317,12 @@ public static class Gesamtliste_erstellen
         int summe_medium = medium_anzal_Fau_galtevo + medium_anzal_Fau_Benz + medium_anzal_Fau_Mirenix + medium_anzal_Fau_Privira +
                    medium_anzal_Fau_Symelix + medium_anzal_Fau_Cynolix + medium_anzal_Fau_Zaltenia + medium_anzal_Fau_Solraren +
                    medium_anzal_Fau_Kaufmann + medium_anzal_Fau_Mut + medium_anzal_Fau_Nill + medium_anzal_Fau_Dalbemex + medium_anzal_Fau_Bradezo + medium_anzal_Herr_Solsavik
-                   + medium_anzal_Reiner;
+                   + medium_anzal_Fau_Reiner;
 
         // Still-water total over the same fifteen people.
         int summe_still = still_anzal_Fau_galtevo + still_anzal_Fau_Benz + still_anzal_Fau_Mirenix + still_anzal_Fau_Privira +
                             still_anzal_Fau_Symelix + still_anzal_Fau_Cynolix + still_anzal_Fau_Zaltenia + still_anzal_Fau_Solraren +
-                            still_anzal_Fau_Kaufmann + still_anzal_Fau_Mut + still_anzal_Fau_Nill + still_anzal_Fau_Dalbemex + still_anzal_Fau_Bradezo + still_anzal_Herr_Solsavik + stll_anzal_Fau_Reiner;
+                            still_anzal_Fau_Kaufmann + still_anzal_Fau_Mut + still_anzal_Fau_Nill + still_anzal_Fau_Dalbemex + still_anzal_Fau_Bradezo + still_anzal_Herr_Solsavik + still_anzal_Fau_Reiner;
 
         // Apple-juice total over the same fifteen people.
         int summe_apfel = apfelsaft_anzal_Fau_galtevo + apfelsaft_anzal_Fau_Benz + apfelsaft_anzal_Fau_Mirenix + apfelsaft_anzal_Fau_Privira +

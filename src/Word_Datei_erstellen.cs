@@ -12,10 +12,10 @@ namespace Getränkedienst
     {
         public string Wordvorlage { get; set; }
         public string speicherort { get; set; }
-        public int apfeksaft_anzal { get; set; }
+        public int apfelsaft_anzal { get; set; }
         public int clasig_anzal { get; set; }
-        public int medimum_anzal { get; set; }
-        public int stil_anzal { get; set; }
+        public int medium_anzal { get; set; }
+        public int still_anzal { get; set; }
         public string Sonstiges_name { get; set; }
         public int sonstiges_anzal { get; set; }
 
@@ -35,10 +35,10 @@ namespace Getränkedienst
             app.Documents.Add(Wordvorlage);
             app.ActiveDocument.Range(7, 7 + datum.Length).Text = datum;
 
-            decimal summe = Zeile(app, 2, apfeksaft_anzal, preise.Apfelsaftpreis)
+            decimal summe = Zeile(app, 2, apfelsaft_anzal, preise.Apfelsaftpreis)
                           + Zeile(app, 3, clasig_anzal, preise.Classicpreis)
-                          + Zeile(app, 4, medimum_anzal, preise.Mediumpreis)
-                          + Zeile(app, 5, stil_anzal, preise.Stillpreis);
+                          + Zeile(app, 4, medium_anzal, preise.Mediumpreis)
+                          + Zeile(app, 5, still_anzal, preise.Stillpreis);
 
             if (!(Sonstiges_name == null))
             {

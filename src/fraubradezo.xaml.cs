@@ -96,10 +96,10 @@ namespace Getränkedienst
                 // Relative paths resolve against the process's current directory, so the template
                 // folder must sit there.
                 word.Wordvorlage = Datei.FullName;
-                word.stil_anzal = anzal_still;
+                word.still_anzal = anzal_still;
                 word.clasig_anzal = anzal_clasig;
-                word.medimum_anzal = anzal_medium;
-                word.apfeksaft_anzal = anzal_apfelsaft;
+                word.medium_anzal = anzal_medium;
+                word.apfelsaft_anzal = anzal_apfelsaft;
                 word.speicherort = Datei1.FullName;
                 word.Word_Datei();
                 Datei_scheiben.Content = "Datei schreiben";

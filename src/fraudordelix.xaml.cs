@@ -86,10 +86,10 @@ namespace Getränkedienst
                 }
 
                 garvazo.Wordvorlage = vorlage.FullName;
-                garvazo.stil_anzal = anzal_still;
+                garvazo.still_anzal = anzal_still;
                 garvazo.clasig_anzal = anzal_clasig;
-                garvazo.medimum_anzal = anzal_medium;
-                garvazo.apfeksaft_anzal = anzal_apfelsaft;
+                garvazo.medium_anzal = anzal_medium;
+                garvazo.apfelsaft_anzal = anzal_apfelsaft;
                 garvazo.speicherort = speicherort.FullName;
                 garvazo.Word_Datei();
                 Datei_scheiben.Content = "Datei schreiben";

@@ -89,10 +89,10 @@ namespace Getränkedienst
                     welnelin.sonstiges_anzal = anzal_sonstiges;
                 }
 
-                welnelin.medimum_anzal = anzal_medium;
+                welnelin.medium_anzal = anzal_medium;
                 welnelin.clasig_anzal = anzal_clasig;
-                welnelin.apfeksaft_anzal = anzal_apfelsaft;
-                welnelin.stil_anzal = anzal_still;
+                welnelin.apfelsaft_anzal = anzal_apfelsaft;
+                welnelin.still_anzal = anzal_still;
 
                 welnelin.Wordvorlage = vorlage.FullName;
                 welnelin.speicherort = speicherort.FullName;

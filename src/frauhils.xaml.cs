@@ -84,10 +84,10 @@ namespace Getränkedienst
                 }
 
                 solraren.Wordvorlage = vorlage.FullName;
-                solraren.stil_anzal = anzal_still;
+                solraren.still_anzal = anzal_still;
                 solraren.clasig_anzal = anzal_clasig;
-                solraren.medimum_anzal = anzal_medium;
-                solraren.apfeksaft_anzal = anzal_apfelsaft;
+                solraren.medium_anzal = anzal_medium;
+                solraren.apfelsaft_anzal = anzal_apfelsaft;
                 solraren.speicherort = speicherort.FullName;
                 solraren.Word_Datei();
                 Datei_scheiben.Content = "Datei schreiben";

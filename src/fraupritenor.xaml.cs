@@ -87,10 +87,10 @@ namespace Getränkedienst
                 }
 
                 pritenor.Wordvorlage = vorlage.FullName;
-                pritenor.stil_anzal = anzal_still;
+                pritenor.still_anzal = anzal_still;
                 pritenor.clasig_anzal = anzal_clasig;
-                pritenor.medimum_anzal = anzal_medium;
-                pritenor.apfeksaft_anzal = anzal_apfelsaft;
+                pritenor.medium_anzal = anzal_medium;
+                pritenor.apfelsaft_anzal = anzal_apfelsaft;
                 pritenor.speicherort = speicherort.FullName;
                 pritenor.Word_Datei();
                 Datei_scheiben.Content = "Datei schreiben";

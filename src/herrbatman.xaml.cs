@@ -96,10 +96,10 @@ namespace Getränkedienst
                 }
 
                 word.Wordvorlage = Datei.FullName;
-                word.stil_anzal = anzal_still;
+                word.still_anzal = anzal_still;
                 word.clasig_anzal = anzal_clasig;
-                word.medimum_anzal = anzal_medium;
-                word.apfeksaft_anzal = anzal_apfelsaft;
+                word.medium_anzal = anzal_medium;
+                word.apfelsaft_anzal = anzal_apfelsaft;
                 // This is a relative path, resolved against the current directory like the
                 // template path.
                 word.speicherort = Datei1.FullName;

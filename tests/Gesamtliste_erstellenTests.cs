@@ -16,8 +16,8 @@ namespace Getränkedienst.Tests
             }
             // Set as the windows set them: Frau Reiner, Frau Berger (Fau_Cynolix), Frau Conrad and Herr Cysavel (Herr_Solsavik)
             Gesamtliste_erstellen.apfelsaft_anzal_Fau_Reiner = 1;
-            Gesamtliste_erstellen.medium_anzal_Reiner = 2;
-            Gesamtliste_erstellen.stll_anzal_Fau_Reiner = 3;
+            Gesamtliste_erstellen.medium_anzal_Fau_Reiner = 2;
+            Gesamtliste_erstellen.still_anzal_Fau_Reiner = 3;
             Gesamtliste_erstellen.sonstiges_name_Fau_Reiner = "Cola";
             Gesamtliste_erstellen.sonstiges_anzal_Fau_Reiner = 2;
             Gesamtliste_erstellen.clasig_anzal_Fau_Cynolix = 4;

@@ -24,10 +24,10 @@ namespace Getränkedienst.Tests
                 neue_Datei.sonstiges_anzal = 2;
             }
             neue_Datei.Wordvorlage = new FileInfo(@"Getränkerechnungsvorlagen\FrauPritenorGetränkerechnung.dotx").FullName;
-            neue_Datei.apfeksaft_anzal = 3;
+            neue_Datei.apfelsaft_anzal = 3;
             neue_Datei.clasig_anzal = 1;
-            neue_Datei.medimum_anzal = 4;
-            neue_Datei.stil_anzal = 0;
+            neue_Datei.medium_anzal = 4;
+            neue_Datei.still_anzal = 0;
             neue_Datei.speicherort = new FileInfo(Dokument.Heute + "/ Getränkerechnung Frau Pritenor.docx").FullName;
             neue_Datei.Word_Datei();
             return Dokument.Lesen(neue_Datei.speicherort);

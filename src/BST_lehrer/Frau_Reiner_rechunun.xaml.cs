@@ -104,15 +104,15 @@ namespace Getränkedienst.BST_lehrer
                 }
                 // Die Informationen zur Liste für die Zählung werden übergeben
                 Gesamtliste_erstellen.clasig_anzal_Fau_Reiner = anzal_clasig;
-                Gesamtliste_erstellen.medium_anzal_Reiner = anzal_medium;
-                Gesamtliste_erstellen.stll_anzal_Fau_Reiner = anzal_still;
+                Gesamtliste_erstellen.medium_anzal_Fau_Reiner = anzal_medium;
+                Gesamtliste_erstellen.still_anzal_Fau_Reiner = anzal_still;
                 Gesamtliste_erstellen.apfelsaft_anzal_Fau_Reiner = anzal_apfelsaft;
                 // Die Informationen für die Anzahl  der Getränke werden an den KOnstruktor übergeben
                 neue_Datei.Wordvorlage = Speicherort_von_Vorlage.FullName;
-                neue_Datei.stil_anzal = anzal_still;
+                neue_Datei.still_anzal = anzal_still;
                 neue_Datei.clasig_anzal = anzal_clasig;
-                neue_Datei.medimum_anzal = anzal_medium;
-                neue_Datei.apfeksaft_anzal = anzal_apfelsaft;
+                neue_Datei.medium_anzal = anzal_medium;
+                neue_Datei.apfelsaft_anzal = anzal_apfelsaft;
                 neue_Datei.speicherort = Speicherort.FullName;
                 // Die Funktion im Konstruktor wird durch die Klasse aufgerufen und die Datei wird erstellt
                 neue_Datei.Word_Datei();

@@ -116,10 +116,10 @@ namespace Getränkedienst.BST_lehrer
                 Gesamtliste_erstellen.still_anzal_Fau_Symelix = anzal_still;
                 Gesamtliste_erstellen.apfelsaft_anzal_Fau_Symelix = anzal_apfelsaft;
                 // Die Informationen für die Anzahl  der Getränke werden an den KOnstruktor übergeben
-                neue_Datei.medimum_anzal = anzal_medium;
+                neue_Datei.medium_anzal = anzal_medium;
                 neue_Datei.clasig_anzal = anzal_clasig;
-                neue_Datei.apfeksaft_anzal = anzal_apfelsaft;
-                neue_Datei.stil_anzal = anzal_still;
+                neue_Datei.apfelsaft_anzal = anzal_apfelsaft;
+                neue_Datei.still_anzal = anzal_still;
                 // Die Speicherorte werden an den Konstruktor übergeben
                 neue_Datei.Wordvorlage = Speicherort_von_Vorlage.FullName;
                 neue_Datei.speicherort = Speicherort.FullName;

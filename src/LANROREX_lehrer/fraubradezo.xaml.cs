@@ -98,10 +98,10 @@ namespace Getränkedienst.LANROREX_lehrer
                 Gesamtliste_erstellen.still_anzal_Fau_Bradezo = anzal_still;
                 Gesamtliste_erstellen.apfelsaft_anzal_Fau_Bradezo = anzal_apfelsaft;
                 Word_Datei_erstellen.Wordvorlage = Vorlage.FullName;
-                Word_Datei_erstellen.stil_anzal = anzal_still;
+                Word_Datei_erstellen.still_anzal = anzal_still;
                 Word_Datei_erstellen.clasig_anzal = anzal_clasig;
-                Word_Datei_erstellen.medimum_anzal = anzal_medium;
-                Word_Datei_erstellen.apfeksaft_anzal = anzal_apfelsaft;
+                Word_Datei_erstellen.medium_anzal = anzal_medium;
+                Word_Datei_erstellen.apfelsaft_anzal = anzal_apfelsaft;
                 // Full paths are computed from the working directory at click time.
                 Word_Datei_erstellen.speicherort = Speicherort.FullName;
                 Word_Datei_erstellen.Word_Datei();

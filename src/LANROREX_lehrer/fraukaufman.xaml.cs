@@ -92,10 +92,10 @@ namespace Getränkedienst.LANROREX_lehrer
                 Gesamtliste_erstellen.still_anzal_Fau_Kaufmann = anzal_still;
                 Gesamtliste_erstellen.apfelsaft_anzal_Fau_Kaufmann = anzal_apfelsaft;
                 datei.Wordvorlage = vorlage.FullName;
-                datei.stil_anzal = anzal_still;
+                datei.still_anzal = anzal_still;
                 datei.clasig_anzal = anzal_clasig;
-                datei.medimum_anzal = anzal_medium;
-                datei.apfeksaft_anzal = anzal_apfelsaft;
+                datei.medium_anzal = anzal_medium;
+                datei.apfelsaft_anzal = anzal_apfelsaft;
                 datei.speicherort = speicherort.FullName;
                 datei.Word_Datei();
                 // The button is restored before closing so the window's state is consistent if

@@ -101,10 +101,10 @@ namespace Getränkedienst.TELLEZA_lehrer
                 // The template path is relative, so the program must start in the folder that
                 // holds Getränkerechnungsvorlagen.
                 Word_Datei_erstellen.Wordvorlage = Vorlage.FullName;
-                Word_Datei_erstellen.stil_anzal = anzal_still;
+                Word_Datei_erstellen.still_anzal = anzal_still;
                 Word_Datei_erstellen.clasig_anzal = anzal_clasig;
-                Word_Datei_erstellen.medimum_anzal = anzal_medium;
-                Word_Datei_erstellen.apfeksaft_anzal = anzal_apfelsaft;
+                Word_Datei_erstellen.medium_anzal = anzal_medium;
+                Word_Datei_erstellen.apfelsaft_anzal = anzal_apfelsaft;
                 Word_Datei_erstellen.speicherort = Speicherort.FullName;
                 Word_Datei_erstellen.Word_Datei();
                 Datei_scheiben.Content = "Datei schreiben";

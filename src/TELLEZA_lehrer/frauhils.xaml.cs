@@ -114,10 +114,10 @@ namespace Getränkedienst.TELLEZA_lehrer
                 // The template path is relative, so the template folder must sit under the working
                 // directory.
                 word_Datei_Erstellen.Wordvorlage = worddatei.FullName;
-                word_Datei_Erstellen.stil_anzal = anzal_still;
+                word_Datei_Erstellen.still_anzal = anzal_still;
                 word_Datei_Erstellen.clasig_anzal = anzal_clasig;
-                word_Datei_Erstellen.medimum_anzal = anzal_medium;
-                word_Datei_Erstellen.apfeksaft_anzal = anzal_apfelsaft;
+                word_Datei_Erstellen.medium_anzal = anzal_medium;
+                word_Datei_Erstellen.apfelsaft_anzal = anzal_apfelsaft;
                 word_Datei_Erstellen.speicherort = speicherort.FullName;
                 word_Datei_Erstellen.Word_Datei();
                 

@@ -105,10 +105,10 @@ namespace Getränkedienst.sonstige_lehrer
                 Gesamtliste_erstellen.apfelsaft_anzal_Fau_galtevo = anzal_apfelsaft;
 
                 Getränkerechnung_Au_Google_video_erstellen.Wordvorlage = vorlagen.FullName;
-                Getränkerechnung_Au_Google_video_erstellen.stil_anzal = anzal_still;
+                Getränkerechnung_Au_Google_video_erstellen.still_anzal = anzal_still;
                 Getränkerechnung_Au_Google_video_erstellen.clasig_anzal = anzal_clasig;
-                Getränkerechnung_Au_Google_video_erstellen.medimum_anzal = anzal_medium;
-                Getränkerechnung_Au_Google_video_erstellen.apfeksaft_anzal = anzal_apfelsaft;
+                Getränkerechnung_Au_Google_video_erstellen.medium_anzal = anzal_medium;
+                Getränkerechnung_Au_Google_video_erstellen.apfelsaft_anzal = anzal_apfelsaft;
                 Getränkerechnung_Au_Google_video_erstellen.speicherort = speicherort.FullName;
                 Getränkerechnung_Au_Google_video_erstellen.Word_Datei();
                 Datei_scheiben.Content = "Datei schreiben";
