@@ -3303,7 +3303,7 @@ public static class Gesamtliste_erstellen
         string datum = $"{heute.Day}.{heute.Month}.{heute.Year}";
         // The path is relative, so FullName resolves it against the process's current working
         // directory, not the executable's folder.
-        FileInfo zielDatei = new FileInfo("Getränkerechnungsvorlagen\\Gesamtbestellungsliste.dotx");
+        FileInfo vorlage = new FileInfo("Getränkerechnungsvorlagen\\Gesamtbestellungsliste.dotx");
 
         // Adds the classic count of all fifteen people. For example, three people with 2, 1 and 4
         // and everyone else with 0 give 7. The sum is an int, and counts that were never set add
@@ -3335,7 +3335,7 @@ public static class Gesamtliste_erstellen
 
         // Adding a document from a .dotx template creates a new document based on it. The template
         // file itself stays unchanged, and the new document becomes the ActiveDocument used below.
-        app.Documents.Add(zielDatei.FullName);
+        app.Documents.Add(vorlage.FullName);
 
         //Datum im Dokument setzen
         app.ActiveDocument.Range(7, 7 + datum.Length).Text = datum;
@@ -3450,9 +3450,9 @@ public static class Gesamtliste_erstellen
 
         // The folder name is the two-digit day, two-digit month and year joined without separators.
         // Day 5, month 3 and a four-digit year give "0503" followed by the year.
-        string zuspeicherdatei = $"{heute.Day:00}{heute.Month:00}{heute.Year}";
+        string ordnername = $"{heute.Day:00}{heute.Month:00}{heute.Year}";
         // The file goes into that date folder, resolved relative to the current working directory.
-        FileInfo Speicherdatei = new FileInfo(zuspeicherdatei + "/ Gesamtliste.docx");
+        FileInfo Speicherdatei = new FileInfo(ordnername + "/ Gesamtliste.docx");
         // Saves the filled document under the date folder. The template path from above is not
         // used for saving.
         app.Application.ActiveDocument.SaveAs(Speicherdatei.FullName);

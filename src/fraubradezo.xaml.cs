@@ -69,10 +69,10 @@ namespace Getränkedienst
                 // Stopping first keeps the invoice from being written again on every further tick.
                 timer.Stop();
                 DateTime aktuelle_zeit = DateTime.Now;
-                FileInfo Datei = new FileInfo(@"Getränkerechnungsvorlagen\FrauLindnerGetränkerechnung.dotx");
+                FileInfo Vorlage = new FileInfo(@"Getränkerechnungsvorlagen\FrauLindnerGetränkerechnung.dotx");
                 // The folder name is two-digit day, two-digit month and year joined without
                 // separators. For example, 5 March 2024 gives "05032024".
-                FileInfo Datei1 = new FileInfo(aktuelle_zeit.Day.ToString("00") + aktuelle_zeit.Month.ToString("00") + aktuelle_zeit.Year.ToString() + "/ Getränkerechnung Frau Lindner.docx");
+                FileInfo Speicherort = new FileInfo(aktuelle_zeit.Day.ToString("00") + aktuelle_zeit.Month.ToString("00") + aktuelle_zeit.Year.ToString() + "/ Getränkerechnung Frau Lindner.docx");
                 DirectoryInfo Ordner = new DirectoryInfo(aktuelle_zeit.Day.ToString("00") + aktuelle_zeit.Month.ToString("00") + aktuelle_zeit.Year.ToString());
 
                 // The folder must exist before Word_Datei writes into it. Create is reached only
@@ -95,12 +95,12 @@ namespace Getränkedienst
 
                 // Relative paths resolve against the process's current directory, so the template
                 // folder must sit there.
-                word.Wordvorlage = Datei.FullName;
+                word.Wordvorlage = Vorlage.FullName;
                 word.still_anzal = anzal_still;
                 word.clasig_anzal = anzal_clasig;
                 word.medium_anzal = anzal_medium;
                 word.apfelsaft_anzal = anzal_apfelsaft;
-                word.speicherort = Datei1.FullName;
+                word.speicherort = Speicherort.FullName;
                 word.Word_Datei();
                 Datei_scheiben.Content = "Datei schreiben";
                 Datei_scheiben.IsEnabled = true;

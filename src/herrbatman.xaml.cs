@@ -73,10 +73,10 @@ namespace Getränkedienst
                 // Stopping first keeps the invoice from being written again on every further tick.
                 timer.Stop();
                 DateTime aktuelle_zeit = DateTime.Now;
-                FileInfo Datei = new FileInfo(@"Getränkerechnungsvorlagen\HerrLormemexGetränkerechnung.dotx");
+                FileInfo Vorlage = new FileInfo(@"Getränkerechnungsvorlagen\HerrLormemexGetränkerechnung.dotx");
                 // The folder name is two-digit day, two-digit month and year joined without
                 // separators. For example, 5 March 2024 gives "05032024".
-                FileInfo Datei1 = new FileInfo(aktuelle_zeit.Day.ToString("00") + aktuelle_zeit.Month.ToString("00") + aktuelle_zeit.Year.ToString() + "/ Getränkerechnung Herr Cysavel.docx");
+                FileInfo Speicherort = new FileInfo(aktuelle_zeit.Day.ToString("00") + aktuelle_zeit.Month.ToString("00") + aktuelle_zeit.Year.ToString() + "/ Getränkerechnung Herr Cysavel.docx");
                 DirectoryInfo Ordner = new DirectoryInfo(aktuelle_zeit.Day.ToString("00") + aktuelle_zeit.Month.ToString("00") + aktuelle_zeit.Year.ToString());
 
                 // The folder must exist before Word_Datei writes into it. Invoices from the same
@@ -95,14 +95,14 @@ namespace Getränkedienst
                     word.sonstiges_anzal = anzal_sonstiges;
                 }
 
-                word.Wordvorlage = Datei.FullName;
+                word.Wordvorlage = Vorlage.FullName;
                 word.still_anzal = anzal_still;
                 word.clasig_anzal = anzal_clasig;
                 word.medium_anzal = anzal_medium;
                 word.apfelsaft_anzal = anzal_apfelsaft;
                 // This is a relative path, resolved against the current directory like the
                 // template path.
-                word.speicherort = Datei1.FullName;
+                word.speicherort = Speicherort.FullName;
                 word.Word_Datei();
                 Datei_scheiben.Content = "Datei schreiben";
                 Datei_scheiben.IsEnabled = true;

@@ -83,13 +83,13 @@ namespace Getränkedienst.sonstige_lehrer
                 {
                     Ordner.Create();
                 }
-                Word_Datei_erstellen Getränkerechnung_Au_Google_video_erstellen = new Word_Datei_erstellen();
+                Word_Datei_erstellen Getränkerechnung_erstellen = new Word_Datei_erstellen();
                 // The extra item is passed on only when a name was typed. Otherwise the extra-item
                 // name in Gesamtliste_erstellen is cleared.
                 if (sonstiges.Text != "")
                 {
-                    Getränkerechnung_Au_Google_video_erstellen.Sonstiges_name = sonstiges.Text;
-                    Getränkerechnung_Au_Google_video_erstellen.sonstiges_anzal = anzal_sonstiges;
+                    Getränkerechnung_erstellen.Sonstiges_name = sonstiges.Text;
+                    Getränkerechnung_erstellen.sonstiges_anzal = anzal_sonstiges;
                     Gesamtliste_erstellen.sonstiges_name_Fau_galtevo = sonstiges.Text;
                     Gesamtliste_erstellen.sonstiges_anzal_Fau_galtevo = anzal_sonstiges;
                 }
@@ -104,13 +104,13 @@ namespace Getränkedienst.sonstige_lehrer
                 Gesamtliste_erstellen.still_anzal_Fau_galtevo = anzal_still;
                 Gesamtliste_erstellen.apfelsaft_anzal_Fau_galtevo = anzal_apfelsaft;
 
-                Getränkerechnung_Au_Google_video_erstellen.Wordvorlage = vorlagen.FullName;
-                Getränkerechnung_Au_Google_video_erstellen.still_anzal = anzal_still;
-                Getränkerechnung_Au_Google_video_erstellen.clasig_anzal = anzal_clasig;
-                Getränkerechnung_Au_Google_video_erstellen.medium_anzal = anzal_medium;
-                Getränkerechnung_Au_Google_video_erstellen.apfelsaft_anzal = anzal_apfelsaft;
-                Getränkerechnung_Au_Google_video_erstellen.speicherort = speicherort.FullName;
-                Getränkerechnung_Au_Google_video_erstellen.Word_Datei();
+                Getränkerechnung_erstellen.Wordvorlage = vorlagen.FullName;
+                Getränkerechnung_erstellen.still_anzal = anzal_still;
+                Getränkerechnung_erstellen.clasig_anzal = anzal_clasig;
+                Getränkerechnung_erstellen.medium_anzal = anzal_medium;
+                Getränkerechnung_erstellen.apfelsaft_anzal = anzal_apfelsaft;
+                Getränkerechnung_erstellen.speicherort = speicherort.FullName;
+                Getränkerechnung_erstellen.Word_Datei();
                 Datei_scheiben.Content = "Datei schreiben";
                 Datei_scheiben.IsEnabled = true;
                 Close();
